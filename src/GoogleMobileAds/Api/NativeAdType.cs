@@ -1,0 +1,9 @@
+using GoogleMobileAds.Common;
+
+namespace GoogleMobileAds.Api {
+    // An enumuration that specifies different native ad formats.
+    public enum NativeAdType {
+        // Custom native ad format.
+        CustomTemplate
+    }
+}
