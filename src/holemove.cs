@@ -22,15 +22,15 @@ public class Holemove : MonoBehaviour
         // An x between 8.3 and 9.1 matches neither check, so the wall is left where it is.
         if (Wall1.transform.position.x <= 8.3)
         {
-            // The new x is scaled by frame time: x 8.0 at 0.02 s gives 0.18.
-            Wall1.transform.position = new Vector3((Wall1.transform.position.x + 1.0f) * Time.deltaTime,
+            // Steps 1.0 a second: x 8.0 at 0.02 s gives 8.02.
+            Wall1.transform.position = new Vector3(Wall1.transform.position.x + 1.0f * Time.deltaTime,
                 Wall1.transform.position.y,
                 Wall1.transform.position.z);
         }
 
         if (Wall1.transform.position.x >= 9.1)
         {
-            Wall1.transform.position = new Vector3((Wall1.transform.position.x - 1.0f) * Time.deltaTime,
+            Wall1.transform.position = new Vector3(Wall1.transform.position.x - 1.0f * Time.deltaTime,
                 Wall1.transform.position.y,
                 Wall1.transform.position.z);
         }

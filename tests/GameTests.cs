@@ -222,6 +222,18 @@ public class GameTests
     }
 
     [Fact]
+    public void WallMovesOneUnitASecondAndStopsPastItsMark()
+    {
+        Play("click Level3", "wait 2");
+        Assert.Equal(2, Find("Wall").transform.position.x, 0.05);
+        Go("wait 8");
+        float x = Find("Wall").transform.position.x;
+        Assert.InRange(x, 8.3, 8.35);
+        Go("wait 1");
+        Assert.Equal(x, Find("Wall").transform.position.x);
+    }
+
+    [Fact]
     public void BludgerJitters()
     {
         Play("click Challenge", "wait 1");
