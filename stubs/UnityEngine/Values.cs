@@ -105,8 +105,10 @@ namespace UnityEngine
 
         public static void SetFloat(string key, float value) => Set(key, value);
 
+        // The scores set the same best on every frame after a win; only a change is written.
         static void Set(string key, object value)
         {
+            if (Values.TryGetValue(key, out var old) && old.Equals(value)) return;
             Values[key] = value;
             File.WriteAllLines(file, Values.Select(kv => kv.Key + (kv.Value is int ? "\tint\t" : "\tfloat\t") + Convert.ToString(kv.Value, CultureInfo.InvariantCulture)));
         }
