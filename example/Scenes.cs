@@ -20,7 +20,9 @@ public static class Scenes
         ["Challenge"] = () =>
         {
             Level(9, typeof(ThrowCh), typeof(CounterCh), typeof(ScoreCh), null, null, typeof(VictoryCh), typeof(LossCh), typeof(InsultsCh), typeof(AdscriptCh), typeof(BpsoundL34));
-            Make("Bludger", typeof(Rigidbody), typeof(Bludgerfast)).transform.position = new Vector3(0, 0, 5);
+            var bludger = Make("Bludger", typeof(Rigidbody), typeof(Bludgerfast));
+            bludger.tag = "Strike";
+            bludger.transform.position = new Vector3(0, 0, 5);
         },
         ["Flash"] = Flash,
         ["Howto"] = Howto,

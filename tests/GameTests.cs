@@ -207,10 +207,10 @@ public class GameTests
     [Fact]
     public void HitByAGotObjectPlaysTheHitSound()
     {
-        var output = Play("click Level1", "hit Ball1 Ball2", "hit Wood Ball3");
+        var output = Play("click Challenge", "hit Ball1 Ball2", "hit Wood Ball3", "hit Wood Bludger", "hit Ball3 Bludger");
         Assert.Equal(1, Count(output, "Ball1 plays hit"));
         Assert.Equal(1, Count(output, "Ball2 plays hit"));
-        Assert.Equal(1, Count(output, "Wood plays wood"));
+        Assert.Equal(2, Count(output, "Wood plays wood"));
         Assert.Equal(0, Count(output, "Ball3 plays"));
     }
 
