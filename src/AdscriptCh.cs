@@ -55,5 +55,10 @@ public class AdscriptCh : MonoBehaviour
         }
     }
 
+    void OnDestroy()
+    {
+        MyInterstitialAd4.Destroy();
+    }
+
 
 }

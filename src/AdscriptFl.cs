@@ -52,5 +52,10 @@ public class AdscriptFl : MonoBehaviour
         }
     }
 
+    void OnDestroy()
+    {
+        MyInterstitialAd5.Destroy();
+    }
+
 
 }

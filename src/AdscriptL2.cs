@@ -55,5 +55,10 @@ public class AdscriptL2 : MonoBehaviour
         }
     }
 
+    void OnDestroy()
+    {
+        MyInterstitialAd2.Destroy();
+    }
+
 
 }

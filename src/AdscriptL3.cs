@@ -56,5 +56,10 @@ public class AdscriptL3 : MonoBehaviour
         }
     }
 
+    void OnDestroy()
+    {
+        MyInterstitialAd3.Destroy();
+    }
+
 
 }

@@ -53,5 +53,10 @@ public class adscript1 : MonoBehaviour
         }
     }
 
+    void OnDestroy()
+    {
+        MyInterstitialAd.Destroy();
+    }
+
 
 }

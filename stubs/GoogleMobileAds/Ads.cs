@@ -39,6 +39,9 @@ namespace GoogleMobileAds.Api
             Console.WriteLine("interstitial " + adUnitId + " shown");
             loaded = false;
         }
+
+        // A destroyed interstitial is released and no longer loaded.
+        public void Destroy() => loaded = false;
     }
 
     public class CustomNativeEventArgs : EventArgs

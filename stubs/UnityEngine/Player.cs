@@ -1,6 +1,6 @@
 // Stand-in for the Unity player loop: builds scenes from a table that the caller hands in, and
-// runs their scripts' Start, FixedUpdate, OnCollisionEnter, OnMouseDrag and Update frame by frame.
-// Not Unity's code.
+// runs their scripts' Start, FixedUpdate, OnCollisionEnter, OnMouseDrag and Update frame by frame,
+// and OnDestroy when the next scene loads. Not Unity's code.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -23,11 +23,12 @@ namespace UnityEngine
         static readonly HashSet<MonoBehaviour> started = new HashSet<MonoBehaviour>();
         static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
 
-        // Every object goes, the clock restarts at 0 and the table builds the scene; false for a
-        // name the table lacks.
+        // Every object goes, its started scripts get OnDestroy, the clock restarts at 0 and the
+        // table builds the scene; false for a name the table lacks.
         public static bool Load(string scene)
         {
             if (!scenes.TryGetValue(scene, out var build)) return false;
+            foreach (var s in started) Call(s, "OnDestroy");
             objects.Clear();
             started.Clear();
             doomed.Clear();
