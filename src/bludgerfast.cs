@@ -17,7 +17,7 @@ public class Bludgerfast : MonoBehaviour
     {
         // The int Range excludes its upper bound, so each axis gets -75 to 70 in steps of 5, every
         // frame.
-        bl1.AddForce((float)Random.Range(-15,15)*5, (float) Random.Range(-15, 15) * 5, (float)Random.Range(-15, 15) * 5);
+        bl1.AddForce(Random.Range(-15,15)*5, Random.Range(-15, 15) * 5, Random.Range(-15, 15) * 5);
         
     }
 }
