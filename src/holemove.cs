@@ -7,9 +7,6 @@ using GoogleMobileAds.Api;
 
 public class Holemove : MonoBehaviour
 {
-    /// <summary>
-    /// Static, unlike the position checks below, which read the transform each frame.
-    /// </summary>
     Rigidbody Wall1;
 
     void Start()
